@@ -42,8 +42,8 @@ namespace CriteriaPack.TimePeriodCriterion
         {
             get
             {
-                DateTime start = Model.StartDate;
-                // Only StartTime's time of day counts, added to StartDate as is: a midnight
+                DateTime start = Model.StartDate.Date;
+                // Only StartTime's time of day counts, added to StartDate's date: a midnight
                 // StartDate plus 14:30 gives 14:30 that day.
                 return start.Add(Model.StartTime.TimeOfDay);
             }
@@ -53,7 +53,7 @@ namespace CriteriaPack.TimePeriodCriterion
         {
             get
             {
-                DateTime end = Model.EndDate;
+                DateTime end = Model.EndDate.Date;
                 // Built like RangeStart; the comparison in IsMatch is inclusive, so the end moment
                 // itself still matches.
                 return end.Add(Model.EndTime.TimeOfDay);

@@ -1,4 +1,4 @@
-// Stand-in for the CMS's visitor group API (the CMS is the host that loads the criterion): called members only.
+// Stand-in for the CMS's visitor group API: called members only.
 using System.Security.Principal;
 using System.Web;
 
